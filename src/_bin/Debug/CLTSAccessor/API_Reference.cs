@@ -1,4 +1,27 @@
-namespace DALNELIO.UL10Client { [System.ServiceModel.MessageContractAttribute(WrapperName="copyResponse", WrapperNamespace="http://fsback.service.example/", IsWrapped=true)] [System.Diagnostics.DebuggerStepThroughAttribute()] [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")] 
+namespace DALNELIO.UL10Client { [System.ServiceModel.MessageContractAttribute(WrapperName="copy", WrapperNamespace="http://fsback.service.example/", IsWrapped=true)] [System.Diagnostics.DebuggerStepThroughAttribute()] [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")] 
+	public  class copyRequest {
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://fsback.service.example/", Order=0)] 
+		public string applicationName;
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://fsback.service.example/", Order=1)] 
+		public string accountId;
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://fsback.service.example/", Order=2)] 
+		public string bucketName;
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://fsback.service.example/", Order=3)] 
+		public string originalCopyPath;
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://fsback.service.example/", Order=4)] 
+		public string newCopyDirPath;
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://fsback.service.example/", Order=5)] 
+		public string newCopyName;
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://fsback.service.example/", Order=6)] 
+		public bool overwriteIfExists;
+		public copyRequest() { } public copyRequest(string applicationName, string accountId, string bucketName, string originalCopyPath, string newCopyDirPath, string newCopyName, bool overwriteIfExists) {
+			this.applicationName = applicationName;
+			this.accountId = accountId;
+			this.bucketName = bucketName;
+			this.originalCopyPath = originalCopyPath;
+			this.newCopyDirPath = newCopyDirPath;
+			this.newCopyName = newCopyName;
+			this.overwriteIfExists = overwriteIfExists; }} [System.ServiceModel.MessageContractAttribute(WrapperName="copyResponse", WrapperNamespace="http://fsback.service.example/", IsWrapped=true)] [System.Diagnostics.DebuggerStepThroughAttribute()] [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")] 
 	public  class copyResponse {
 		public copyResponse() { } } [System.ServiceModel.MessageContractAttribute(WrapperName="delete", WrapperNamespace="http://fsback.service.example/", IsWrapped=true)] [System.Diagnostics.DebuggerStepThroughAttribute()] [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")] 
 	public  class deleteRequest {
@@ -51,7 +74,9 @@ namespace DALNELIO.UL10Client { [System.ServiceModel.MessageContractAttribute(Wr
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://fsback.service.example/", Order=0)] 
 		public bool @return;
 		public existsResponse() { } public existsResponse(bool @return) {
-			this.@return = @return; }} [System.ServiceModel.MessageContractAttribute(WrapperName="isUpResponse", WrapperNamespace="http://fsback.service.example/", IsWrapped=true)] [System.Diagnostics.DebuggerStepThroughAttribute()] [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")] 
+			this.@return = @return; }} [System.ServiceModel.MessageContractAttribute(WrapperName="isUp", WrapperNamespace="http://fsback.service.example/", IsWrapped=true)] [System.Diagnostics.DebuggerStepThroughAttribute()] [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")] 
+	public  class isUpRequest {
+		public isUpRequest() { } } [System.ServiceModel.MessageContractAttribute(WrapperName="isUpResponse", WrapperNamespace="http://fsback.service.example/", IsWrapped=true)] [System.Diagnostics.DebuggerStepThroughAttribute()] [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")] 
 	public  class isUpResponse {
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://fsback.service.example/", Order=0)] 
 		public bool @return;
@@ -79,7 +104,9 @@ namespace DALNELIO.UL10Client { [System.ServiceModel.MessageContractAttribute(Wr
 			this.originalCopyPath = originalCopyPath;
 			this.newCopyDirPath = newCopyDirPath;
 			this.newCopyName = newCopyName;
-			this.overwriteIfExists = overwriteIfExists; }} [System.ServiceModel.MessageContractAttribute(WrapperName="bucketExists", WrapperNamespace="http://fsback.service.example/", IsWrapped=true)] [System.Diagnostics.DebuggerStepThroughAttribute()] [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")] 
+			this.overwriteIfExists = overwriteIfExists; }} [System.ServiceModel.MessageContractAttribute(WrapperName="moveResponse", WrapperNamespace="http://fsback.service.example/", IsWrapped=true)] [System.Diagnostics.DebuggerStepThroughAttribute()] [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")] 
+	public  class moveResponse {
+		public moveResponse() { } } [System.ServiceModel.MessageContractAttribute(WrapperName="bucketExists", WrapperNamespace="http://fsback.service.example/", IsWrapped=true)] [System.Diagnostics.DebuggerStepThroughAttribute()] [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")] 
 	public  class bucketExistsRequest {
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://fsback.service.example/", Order=0)] 
 		public string applicationName;
@@ -229,4 +256,6 @@ namespace DALNELIO.UL10Client { [System.ServiceModel.MessageContractAttribute(Wr
 				this.sizeInBytesField = value;
 			}
 		}
+	} [System.Diagnostics.DebuggerStepThroughAttribute()] [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")] [System.SerializableAttribute()] [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fsback.service.example/")] [System.ComponentModel.DesignerCategoryAttribute("code")] 
+	public  class Exception {
 	}}
